@@ -1,0 +1,12 @@
+using Ixdalin.MessageBroker.Contracts.Payloads;
+
+namespace Ixdalin.MessageBroker.Contracts.RequestResponse.OssSo.Authorizations
+{
+    public interface IAddAuthorizationRequest : IRequest
+    {
+        /// <summary>
+        /// Authorization value
+        /// </summary>
+        public OssSoAuthorization Authorization { get; }
+    }
+}

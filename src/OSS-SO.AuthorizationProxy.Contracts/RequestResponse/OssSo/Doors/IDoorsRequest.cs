@@ -1,0 +1,12 @@
+using System;
+
+namespace Ixdalin.MessageBroker.Contracts.RequestResponse.OssSo.Doors
+{
+    public interface IDoorsRequest: IRequest
+    {
+        /// <summary>
+        /// Door identifier
+        /// </summary>
+        Guid? Id { get; }
+    }
+}
