@@ -7,6 +7,6 @@ namespace Ixdalin.MessageBroker.Contracts.RequestResponse.OssSo.Authorizations
         /// <summary>
         /// Authorization value
         /// </summary>
-        public OssSoAuthorization Authorization { get; }
+        OssSoAuthorization Authorization { get; }
     }
 }
